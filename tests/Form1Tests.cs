@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using UrduControls_Sample1;
 using Xunit;
@@ -23,6 +24,9 @@ namespace UrduControls_Sample1.Tests
 			return form;
 		}
 
+		/// <summary>
+		/// The one control of the form, at any depth, that has this name.
+		/// </summary>
 		private static T Find<T>(Form form, string name) where T : Control
 		{
 			return (T)form.Controls.Find(name, true).Single();
@@ -83,7 +87,7 @@ namespace UrduControls_Sample1.Tests
 					{
 						timer.Stop();
 						// Mono's message box keeps its text in this field; it draws it rather than using a label.
-						shown = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box);
+						shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
 						box.Close();
 					}
 				};
