@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using UrduControls_Sample1;
 using Xunit;
 
 namespace UrduControls_Sample1.Tests
