@@ -408,9 +408,10 @@ namespace UrduControls_Sample1
 															  "دوسرا",
 															  "تیسرا"});
 
-			// The path is relative to the process working directory, not the executable's folder,
-			// so launching from elsewhere makes the load fail with an exception inside Load.
-			this.urduRichTextBox1.LoadFile("./sample.rtf");
+			// The path is relative to the process working directory; where that has no sample.rtf,
+			// as when started from a shortcut or console elsewhere, the executable's folder gives it.
+			string rtfPath = System.IO.File.Exists("./sample.rtf") ? "./sample.rtf" : System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sample.rtf");
+			this.urduRichTextBox1.LoadFile(rtfPath);
 		}
 	}
 }

@@ -111,5 +111,26 @@ namespace UrduControls_Sample1.Tests
 				Assert.Contains("موٹا، ترچھا اور رنگین", text);
 			}
 		}
+
+		[Fact]
+		public void RichTextLoadsSampleDocumentWhenStartedFromAnotherFolder()
+		{
+			string elsewhere = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+			Environment.CurrentDirectory = elsewhere;
+			try
+			{
+				using (Form1 form = new Form1())
+				{
+					form.Show();
+					Application.DoEvents();
+					Assert.StartsWith("اردو رچ ٹیکسٹ کی مثال\n", Find<RichTextBox>(form, "urduRichTextBox1").Text);
+				}
+			}
+			finally
+			{
+				Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+				System.IO.Directory.Delete(elsewhere);
+			}
+		}
 	}
 }
