@@ -12,11 +12,11 @@ namespace UrduControls_Sample1.Tests
 	public class Form1Tests
 	{
 		/// <summary>
-		/// Shows a new Form1 from the folder that holds sample.rtf, which raises its Load.
+		/// Shows a new Form1 from the given folder, else from the one that holds sample.rtf, which raises its Load.
 		/// </summary>
-		private static Form1 Open()
+		private static Form1 Open(string folder = null)
 		{
-			Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+			Environment.CurrentDirectory = folder ?? AppDomain.CurrentDomain.BaseDirectory;
 			Form1 form = new Form1();
 			form.Show();
 			Application.DoEvents();
@@ -116,19 +116,15 @@ namespace UrduControls_Sample1.Tests
 		public void RichTextLoadsSampleDocumentWhenStartedFromAnotherFolder()
 		{
 			string elsewhere = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
-			Environment.CurrentDirectory = elsewhere;
 			try
 			{
-				using (Form1 form = new Form1())
+				using (Form1 form = Open(elsewhere))
 				{
-					form.Show();
-					Application.DoEvents();
 					Assert.StartsWith("اردو رچ ٹیکسٹ کی مثال\n", Find<RichTextBox>(form, "urduRichTextBox1").Text);
 				}
 			}
 			finally
 			{
-				Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
 				System.IO.Directory.Delete(elsewhere);
 			}
 		}
