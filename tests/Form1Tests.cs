@@ -7,7 +7,7 @@ using Xunit;
 namespace UrduControls_Sample1.Tests
 {
 	/// <summary>
-	/// Drives Form1 as Main builds it, one test a job of the sample window.
+	/// Drives Form1 as Main builds it, one test for each thing the sample window does.
 	/// </summary>
 	public class Form1Tests
 	{
